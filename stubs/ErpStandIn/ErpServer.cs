@@ -276,13 +276,18 @@ namespace ErpStandIn {
             return no;
         }
 
-        object ChangeContract(XElement op) {
-            Record contract;
-            if (!contracts.TryGetValue(Arg(op, "pContractNo"), out contract)) {
+        // Sets the fields on the record numbered no: 1, or 0 where there is none.
+        static object Update(Dictionary<string, Record> table, string no, Record fields) {
+            Record record;
+            if (!table.TryGetValue(no, out record)) {
                 return 0;
             }
-            Merge(contract, Fields(op, "pAgentNo", "pContractNo"));
+            Merge(record, fields);
             return 1;
+        }
+
+        object ChangeContract(XElement op) {
+            return Update(contracts, Arg(op, "pContractNo"), Fields(op, "pAgentNo", "pContractNo"));
         }
 
         object ChangeAlternativeAddress(XElement op) {
@@ -297,12 +302,7 @@ namespace ErpStandIn {
 
         object ChangeTariff(XElement op) {
             Record tariff = Fields(XmlArg(op, "pXmlTariffData"));
-            Record contract;
-            if (!contracts.TryGetValue(Get(tariff, "ContractNo"), out contract)) {
-                return 0;
-            }
-            contract["TariffCode"] = Get(tariff, "TariffCode");
-            return 1;
+            return Update(contracts, Get(tariff, "ContractNo"), new Record { ["TariffCode"] = Get(tariff, "TariffCode") });
         }
 
         object CreateProposal(XElement op) {
@@ -323,12 +323,7 @@ namespace ErpStandIn {
 
         object UpdateConsumptionLocalES(XElement op) {
             Record fields = Fields(XmlArg(op, "pXmlConsumptionLocal"));
-            Record local;
-            if (!consumptionLocals.TryGetValue(Get(fields, "ConsumptionLocalNo"), out local)) {
-                return 0;
-            }
-            Merge(local, fields);
-            return 1;
+            return Update(consumptionLocals, Get(fields, "ConsumptionLocalNo"), fields);
         }
 
         object UploadDocuments(XElement op) {
