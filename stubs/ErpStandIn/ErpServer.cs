@@ -236,7 +236,8 @@ namespace ErpStandIn {
         }
 
         object GenerateConsumptionGraph(XElement op) {
-            var list = readings.Where(r => Get(r, "UtilitiesContractNo") == Arg(op, "pNumContract"))
+            string contractNo = Arg(op, "pNumContract");
+            var list = readings.Where(r => Get(r, "UtilitiesContractNo") == contractNo)
                 .Select(r => new { Date = DateTime.ParseExact(r["ReadingDate"], "yyyy-MM-dd", Invariant), Value = decimal.Parse(r["ReadingValue"], Invariant) })
                 .OrderBy(r => r.Date).ToList();
             if (list.Count == 0) {
@@ -326,15 +327,20 @@ namespace ErpStandIn {
             return Update(consumptionLocals, Get(fields, "ConsumptionLocalNo"), fields);
         }
 
+        // Documents are kept under (type, code, ID); the upload names the code pDocumentCode, the download pDocumentNo.
+        static string DocumentKey(XElement op, string codeArg) {
+            return Arg(op, "pDocumentType") + "|" + Arg(op, codeArg) + "|" + Arg(op, "pDocumentID");
+        }
+
         object UploadDocuments(XElement op) {
             Convert.FromBase64String(Arg(op, "pBase64StringFileBynary"));
-            documents[Arg(op, "pDocumentType") + "|" + Arg(op, "pDocumentCode") + "|" + Arg(op, "pDocumentID")] = Fields(op);
+            documents[DocumentKey(op, "pDocumentCode")] = Fields(op);
             return 1;
         }
 
         object DownloadDocuments(XElement op) {
             Record document;
-            if (!documents.TryGetValue(Arg(op, "pDocumentType") + "|" + Arg(op, "pDocumentNo") + "|" + Arg(op, "pDocumentID"), out document)) {
+            if (!documents.TryGetValue(DocumentKey(op, "pDocumentNo"), out document)) {
                 throw Fault("There is no such document.");
             }
             return document["Base64StringFileBynary"];
@@ -353,7 +359,8 @@ namespace ErpStandIn {
         object ExportExcel(XElement op) {
             int sourceType = IntArg(op, "pSourceType");
             Dictionary<string, Record> table = sourceType == 0 ? customers : sourceType == 1 ? contracts : throw Fault("Source type " + sourceType + " can't be exported.");
-            List<Record> rows = table.Values.Where(r => Get(r, "AgentNo") == Arg(op, "pAgentNo")).ToList();
+            string agentNo = Arg(op, "pAgentNo");
+            List<Record> rows = table.Values.Where(r => Get(r, "AgentNo") == agentNo).ToList();
             List<string> header = rows.SelectMany(r => r.Keys).Distinct().ToList();
             var lines = new[] { string.Join(";", header) }.Concat(rows.Select(r => string.Join(";", header.Select(h => Get(r, h)))));
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(string.Join("\n", lines)));
