@@ -128,8 +128,14 @@ namespace ErpStandIn {
             byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>" + envelope.ToString(SaveOptions.DisableFormatting));
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = body.Length;
-            context.Response.OutputStream.Write(body, 0, body.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (Exception e) when (e is IOException || e is HttpListenerException) {
+                // The caller dropped its connection: there is no one left to answer, and the stand-in serves on.
+                context.Response.Abort();
+            }
         }
 
         static string Arg(XElement op, string name) {
