@@ -107,11 +107,11 @@ namespace ErpStandIn {
                 }
                 XElement op = request.Root.Name == Soap + "Envelope" ? request.Root.Element(Soap + "Body")?.Elements().FirstOrDefault() : null;
                 if (op == null) {
-                    throw new InvalidOperationException("The request is not a SOAP envelope with a body.");
+                    throw Fault("The request is not a SOAP envelope with a body.");
                 }
                 Func<XElement, object> run;
                 if (op.Name.Namespace != Codeunit || !operations.TryGetValue(op.Name.LocalName, out run)) {
-                    throw new InvalidOperationException("The codeunit has no operation " + op.Name + ".");
+                    throw Fault("The codeunit has no operation " + op.Name + ".");
                 }
                 object result;
                 lock (gate) {
